@@ -152,7 +152,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios
             // 
             // bsFrenometro
             // 
-            this.bsFrenometro.DataSource = typeof(VistoriaPro.PELSATRA.Negocio.InspecaoVeiculoPesos);
+            this.bsFrenometro.DataSource = typeof(VistoriaPro.PELSATRA.Negocio.InspecaoVeiculoFrenometro);
             // 
             // txtEixoDianteiroPesoDinamico
             // 

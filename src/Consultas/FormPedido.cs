@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using VistoriaPro.PELSATRA.Controles.Formularios.Cadastros;
 using VistoriaPro.PELSATRA.Negocio;
 using VistoriaPro.PELSATRA.Servicos;
 using UGC.Comum.Negocio.Dominio;

@@ -1,5 +1,3 @@
-using Calnonex.Biometria.Negocio.Entidades;
-using Albevik.Componentes.Windows.Forms.clsLeger;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using VistoriaPro.PELSATRA.Controles.Formularios.Rotinas;
 using VistoriaPro.PELSATRA.Negocio;
-using GestaoDeImagensCalnonexLibrary;
 
 namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
 {

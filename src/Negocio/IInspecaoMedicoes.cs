@@ -1,0 +1,7 @@
+namespace VistoriaPro.PELSATRA.Negocio
+{
+    public interface IInspecaoMedicoes
+    {
+        InspecaoVeiculoFrenometro Frenometro { get; set; }
+    }
+}
