@@ -1,3 +1,5 @@
+using Npgsql;
+
 namespace VistoriaPro.PELSATRA.Negocio
 {
     /// <summary>
@@ -5,7 +7,21 @@ namespace VistoriaPro.PELSATRA.Negocio
     /// </summary>
     public class Orgao
     {
-        public static Orgao Instancia => throw new System.NotImplementedException();
+        public static Orgao Instancia
+        {
+            get
+            {
+                using (var conexao = Banco.Abrir())
+                using (var comando = new NpgsqlCommand("SELECT cnpj, nome_fantasia FROM orgao LIMIT 1", conexao))
+                using (var leitor = comando.ExecuteReader())
+                {
+                    if (!leitor.Read())
+                        return null;
+
+                    return new Orgao { CNPJ = leitor.GetString(0), NomeFantasia = leitor.GetString(1) };
+                }
+            }
+        }
 
         public string CNPJ { get; set; }
         public string NomeFantasia { get; set; }

@@ -1,3 +1,5 @@
+using Npgsql;
+
 namespace VistoriaPro.PELSATRA.Negocio
 {
     /// <summary>
@@ -5,7 +7,27 @@ namespace VistoriaPro.PELSATRA.Negocio
     /// </summary>
     public class Parametro
     {
-        public static Parametro Instancia => throw new System.NotImplementedException();
+        public static Parametro Instancia
+        {
+            get
+            {
+                using (var conexao = Banco.Abrir())
+                using (var comando = new NpgsqlCommand("SELECT url_filmagem_dvr, duracao_minima_filmagem, duracao_maxima_filmagem, multiplos_horarios_filmagem FROM parametro LIMIT 1", conexao))
+                using (var leitor = comando.ExecuteReader())
+                {
+                    if (!leitor.Read())
+                        return null;
+
+                    return new Parametro
+                    {
+                        UrlFilmagemDVR = leitor.IsDBNull(0) ? null : leitor.GetString(0),
+                        DuracaoMinimaFilmagem = leitor.GetInt32(1),
+                        DuracaoMaximaFilmagem = leitor.GetInt32(2),
+                        MultiplosHorariosFilmagem = leitor.GetBoolean(3)
+                    };
+                }
+            }
+        }
 
         public string UrlFilmagemDVR { get; set; }
         public int DuracaoMinimaFilmagem { get; set; }
