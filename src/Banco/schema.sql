@@ -71,7 +71,7 @@ SELECT 'http://127.0.0.1/dvr', 5, 15, false
 WHERE NOT EXISTS (SELECT 1 FROM parametro);
 
 INSERT INTO orgao (cnpj, nome_fantasia)
-SELECT '12345678000195', 'Inspeções Planalto'
+SELECT '11222333000181', 'Inspeções Planalto'
 WHERE NOT EXISTS (SELECT 1 FROM orgao);
 
 INSERT INTO linha_inspecao (codigo, nome)
