@@ -15,10 +15,17 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios
         public FormSelecao()
         {
             InitializeComponent();
+            // Under Mono the grid binds its data again when its handle is created, regenerating the
+            // columns the screens set up in their constructors; creating it now keeps them.
+            var handle = gridMestre.Handle;
         }
 
+        /// <summary>
+        /// Carrega a grid desde o início: as telas refazem as colunas a cada carga.
+        /// </summary>
         protected void CarregaGrid()
         {
+            gridMestre.DataSource = null;
             CarregaMestre();
             CarregaDetalhe();
         }
