@@ -61,8 +61,8 @@ namespace Vistoria.Tests
             });
             var salva = InspecaoMovel.BuscarPorCodigo((int)Dados.Valor("SELECT max(codigo) FROM inspecao_movel WHERE codigo_inspecao_movel_original = 1"));
             Assert.Equal("JKL4321", (string)salva.Placa);
-            Assert.Equal(new DateTime(2026, 12, 13, 9, 0, 0), salva.DataHoraAquisicaoLocal);
-            Assert.Equal(4, salva.Fotos.Count);
+            Assert.Equal(VistoriaPro.PELSATRA.Servicos.WSEnvioUGC.ListarInspecaoMovelCodigo(1).Single().DataInicio, salva.DataHoraAquisicaoLocal);
+            Assert.Equal(VistoriaPro.PELSATRA.Servicos.WSEnvioUGC.ListarInspecaoMovelFoto(1).Count, salva.Fotos.Count);
             Assert.Equal(1, salva.Linha.Codigo);
         }
 

@@ -66,6 +66,11 @@ namespace Vistoria.Tests
             throw new MissingFieldException(objeto.GetType().Name, nome);
         }
 
+        public static object Chamar(object objeto, string metodo, params object[] argumentos)
+        {
+            return objeto.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(objeto, argumentos);
+        }
+
         public static void Clicar(object form, string botao)
         {
             Campo<Button>(form, botao).PerformClick();
