@@ -36,7 +36,7 @@ namespace VistoriaPro.PELSATRA.Negocio.Util
                 // Until the first frame arrives (or never, for a bad address) wait a little instead of returning at once.
                 if (UltimoQuadro == null)
                     Monitor.Wait(Trava, 1000);
-                return UltimoQuadro == null ? null : new Bitmap(new MemoryStream(UltimoQuadro));
+                return UltimoQuadro == null ? null : Uteis.Imagem.BytesToImage(UltimoQuadro);
             }
         }
 
@@ -52,7 +52,7 @@ namespace VistoriaPro.PELSATRA.Negocio.Util
                     processo.Kill();
                     return null;
                 }
-                return memoria.Length == 0 ? null : new Bitmap(new MemoryStream(memoria.ToArray()));
+                return memoria.Length == 0 ? null : Uteis.Imagem.BytesToImage(memoria.ToArray());
             }
         }
 
