@@ -12,9 +12,10 @@ dotnet build tests/Vistoria.Tests.csproj -nologo -v q
 mono stubs/UGC/bin/Debug/net48/UGC.exe 8095 stubs/UGC/dados.json > /tmp/ugc-teste.log &
 stub=$!
 trap 'kill $stub' EXIT
-until grep -q pronto /tmp/ugc-teste.log; do sleep 0.5; done
+until grep -q pronto /tmp/ugc-teste.log; do kill -0 $stub || exit 1; sleep 0.5; done
 set +e
-xvfb-run -a mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
+pacotes=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+xvfb-run -a mono "$pacotes"xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
   tests/bin/Debug/net48/Vistoria.Tests.dll -parallel none | tee /tmp/xunit.log
 rc=${PIPESTATUS[0]}
 grep -E "^\s+Vistoria.Tests\s+Total:" /tmp/xunit.log | sed -E 's/.*Total: ([0-9]+), Errors: ([0-9]+), Failed: ([0-9]+).*/\1 \2 \3/' |
