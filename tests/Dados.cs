@@ -14,13 +14,7 @@ namespace Vistoria.Tests
     {
         public static void Sql(string sql, params (string nome, object valor)[] parametros)
         {
-            using (var conexao = Banco.Abrir())
-            using (var comando = new NpgsqlCommand(sql, conexao))
-            {
-                foreach (var p in parametros)
-                    comando.Parameters.AddWithValue(p.nome, p.valor);
-                comando.ExecuteNonQuery();
-            }
+            Valor(sql, parametros);
         }
 
         public static object Valor(string sql, params (string nome, object valor)[] parametros)
