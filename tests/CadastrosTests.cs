@@ -47,18 +47,18 @@ namespace Vistoria.Tests
         {
             var kits = KitCamera.BuscarTodos();
             Dados.Sql("UPDATE kit_camera SET habilitado = (codigo = @codigo)", ("codigo", kits[0].Codigo));
-            var mensagens = Tela.Executar(() =>
+            var preselecionado = 0;
+            var resultado = DialogResult.None;
+            var mensagens = Tela.Executar(() => Tela.ComDialogos(() => resultado = new FormKitCamera().ShowDialog(), form =>
             {
-                var form = new FormKitCamera();
-                form.Show();
                 var combo = Tela.Campo<ComboBox>(form, "cmbKitCamera");
-                Assert.Equal(kits[0].Codigo, ((KitCamera)combo.SelectedItem).Codigo);
+                preselecionado = ((KitCamera)combo.SelectedItem).Codigo;
                 combo.SelectedIndex = 1;
-                var textos = Tela.ComDialogos(() => Tela.Clicar(form, "btnSalvar"));
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-                form.Close();
-                return textos;
-            });
+                // Clicked after this answer returns, so that the timer answering the dialogs runs again.
+                form.BeginInvoke((Action)(() => Tela.Clicar(form, "btnSalvar")));
+            }));
+            Assert.Equal(kits[0].Codigo, preselecionado);
+            Assert.Equal(DialogResult.OK, resultado);
             Assert.Equal(new[] { "Dados salvos com sucesso." }, mensagens);
             Assert.Equal(new[] { false, true }, KitCamera.BuscarTodos().Take(2).Select(k => k.Habilitado));
         }

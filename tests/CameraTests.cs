@@ -28,14 +28,13 @@ namespace Vistoria.Tests
         static InspecaoMovelFoto Salvar(string endereco, string gravador)
         {
             var laudo = new InspecaoLaudoSCLV();
-            Tela.Executar(() =>
+            var tamanho = Size.Empty;
+            Tela.Executar(() => Tela.ComDialogos(() => new FormCameraIP(laudo, endereco, gravador).ShowDialog(), form =>
             {
-                var form = new FormCameraIP(laudo, endereco, gravador);
-                form.Show();
-                var quadro = AguardarQuadro(form);
-                Assert.True(quadro.Width == 1600 || quadro.Height == 1024);
+                tamanho = AguardarQuadro((FormCameraIP)form).Size;
                 Tela.Clicar(form, "btnSalvar");
-            });
+            }));
+            Assert.True(tamanho.Width == 1600 || tamanho.Height == 1024);
             return Assert.Single(laudo.InspecaoMovelLaudo.Fotos);
         }
 

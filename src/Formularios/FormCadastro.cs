@@ -15,6 +15,9 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios
         public FormCadastro()
         {
             InitializeComponent();
+            // As telas ligam os seus próprios tratadores de Salvar depois deste; FecharSalvo é ligado
+            // na carga para rodar depois de todos eles.
+            Load += (s, e) => btnSalvar.Click += FecharSalvo;
         }
 
         protected virtual void ValidaFormulario() { }
@@ -54,8 +57,15 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios
                 Inserir();
             else
                 Alterar();
+        }
 
-            DialogResult = DialogResult.OK;
+        /// <summary>
+        /// Fecha a tela com OK depois de um Salvar sem erros, a menos que a tela já tenha se fechado.
+        /// </summary>
+        private void FecharSalvo(object sender, EventArgs e)
+        {
+            if (!_temErroFormulario && !IsDisposed)
+                DialogResult = DialogResult.OK;
         }
     }
 }
