@@ -95,6 +95,24 @@ namespace Vistoria.Tests
         }
 
         [Fact]
+        public void ConsultarTaxaListaMaisTaxasDoQueCabemNaGrid()
+        {
+            for (var i = 0; i < 40; i++)
+                WSEnvioUGC.CadastrarTaxa(Orgao.Instancia.CNPJ, "9BGRD08X04G100400", new List<int> { 1 });
+            var linhas = Tela.Executar(() =>
+            {
+                var form = new FormConsultarTaxa();
+                form.Show();
+                Tela.Campo<MaskedTextBox>(form, "mskChassi").Text = "9BGRD08X04G100400";
+                Tela.Clicar(form, "btnPesquisar");
+                var quantas = Tela.Campo<DataGridView>(form, "gridMestre").Rows.Count;
+                form.Close();
+                return quantas;
+            });
+            Assert.Equal(40, linhas);
+        }
+
+        [Fact]
         public void ConsultarTaxaRecusaPeriodoInvertidoEDataFutura()
         {
             Tela.Executar(() =>

@@ -115,7 +115,6 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Consultas
             // generates from TaxaListagem. Fewer than seven columns would make an index throw.
             gridMestre.Columns.Clear();
             gridMestre.DataSource = _listaTaxas;
-            gridMestre.AutoSize = true;
             gridMestre.Columns[0].HeaderText = "Id";
             gridMestre.Columns[1].HeaderText = "Chassi";
             gridMestre.Columns[2].HeaderText = "Número Taxa";

@@ -35,7 +35,6 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Consultas {
             gridMestre.Columns[1].HeaderText = "Usuário";
             gridMestre.Columns[2].HeaderText = "Ação";
             gridMestre.Columns[2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            gridMestre.AutoSize = true;
         }
     }
 }

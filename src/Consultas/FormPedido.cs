@@ -99,7 +99,6 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Consultas
             // DataPropertyName.
             gridMestre.AutoGenerateColumns = false;
             gridMestre.DataSource = _listaPedidos;
-            gridMestre.AutoSize = true;
 
             gridMestre.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Número do pedido", ReadOnly = true, DataPropertyName = "Id" });
             gridMestre.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Chassi", ReadOnly = true, DataPropertyName = "Chassi" });

@@ -33,7 +33,6 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Consultas {
             var seriesEntities = SerieFormulario.BuscarTodos();
             gridMestre.Columns.Clear();
             gridMestre.DataSource = seriesEntities;
-            gridMestre.AutoSize = true;
             
             if (seriesEntities != null && seriesEntities.Any()) {
                 // Removal goes from the highest index down so each removal does not shift the

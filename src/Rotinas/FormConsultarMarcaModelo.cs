@@ -31,7 +31,6 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
 
             gridMestre.Columns[0].HeaderText = @"Codigo";
             gridMestre.Columns[1].HeaderText = @"Nome";
-            gridMestre.AutoSize = true;
             gridMestre.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             gridMestre.PerformLayout();
         }
