@@ -77,6 +77,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios
         private bool ValidarFormulario()
         {
             var valido = true;
+            errorProvider1.Clear();
 
             // Every box is checked, not just the first failure, so each bad field gets its own
             // error mark.

@@ -38,14 +38,46 @@ namespace Vistoria.Tests
             return Assert.Single(laudo.InspecaoMovelLaudo.Fotos);
         }
 
-        [Fact]
-        public void CameraIPSalvaOQuadroDoVideoNoLaudo()
+        static string Video()
         {
             var video = Path.Combine(Path.GetTempPath(), "camera-teste.mp4");
             Process.Start(new ProcessStartInfo("ffmpeg", $"-loglevel error -y -f lavfi -i testsrc=size=640x400:rate=25 -t 3 {video}") { UseShellExecute = false }).WaitForExit();
-            var foto = Salvar(video, "CameraIP");
+            return video;
+        }
+
+        [Fact]
+        public void CameraIPSalvaOQuadroDoVideoNoLaudo()
+        {
+            var foto = Salvar(Video(), "CameraIP");
             Assert.Equal((int)TipoCategoriaFoto.SCLVCameraIP, foto.CodCategoriaFoto);
             Assert.True(foto.Principal);
+        }
+
+        [Fact]
+        public void CameraIPTrocaOQuadroNaThreadDaTelaELiberaOAnterior()
+        {
+            var video = Video();
+            Image primeiro = null, seguinte = null;
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                Tela.Executar(() => Tela.ComDialogos(() => new FormCameraIP(new InspecaoLaudoSCLV(), video).ShowDialog(), form =>
+                {
+                    primeiro = AguardarQuadro((FormCameraIP)form);
+                    var imagem = Tela.Campo<PictureBox>(form, "pictureBox1");
+                    for (var limite = DateTime.Now.AddSeconds(5); imagem.Image == primeiro && DateTime.Now < limite; Thread.Sleep(50))
+                        Application.DoEvents();
+                    seguinte = imagem.Image;
+                    Tela.Clicar(form, "btnSalvar");
+                }));
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+            }
+            Assert.NotNull(seguinte);
+            Assert.NotSame(primeiro, seguinte);
+            Assert.Throws<ArgumentException>(() => primeiro.Width);
         }
 
         [Fact]

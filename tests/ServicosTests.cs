@@ -71,6 +71,7 @@ namespace Vistoria.Tests
             {
                 var form = new FormConsultarTaxa();
                 form.Show();
+                Assert.Single(form.Controls.Find("mskChassi", true));
                 Tela.Campo<MaskedTextBox>(form, "mskChassi").Text = "9BD15822AB7654321";
                 Tela.Campo<DateTimePicker>(form, "dtDataHoraInicial").Value = new DateTime(2026, 12, 13);
                 Tela.Clicar(form, "btnPesquisar");

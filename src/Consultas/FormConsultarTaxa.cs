@@ -15,8 +15,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Consultas
 
         List<TaxaListagem> _listaTaxas;
         /// <summary>
-        /// Set when a date check fails. The next Pesquisar click only clears it and returns, so
-        /// that click never runs a search.
+        /// Set when a date check fails; the next Pesquisar click clears it and searches.
         /// </summary>
         bool pesquisouRecente = false;
 
@@ -31,7 +30,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Consultas
 
         protected override void OnLoad(EventArgs e)
         {
-            Inicializa();
+            base.OnLoad(e);
         }
 
         /// <summary>
@@ -212,7 +211,6 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Consultas
             if (pesquisouRecente)
             {
                 pesquisouRecente = false;
-                return;
             }
 
             // The end must be strictly after the start. With both set to 10:00, the search is

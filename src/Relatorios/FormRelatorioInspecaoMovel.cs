@@ -168,7 +168,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Relatorios
 
             foreach (var insp in InspecoesMoveis)
             {
-                listaInspecaoMovel.Add(inspecaoMovel);
+                listaInspecaoMovel.Add(insp.Codigo == inspecaoMovel.Codigo ? inspecaoMovel : insp);
             }
 
             InspecoesMoveis = listaInspecaoMovel;
@@ -240,7 +240,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Relatorios
         {
             List<Servicos.UGC.InspecaoMovel> movs = new List<Servicos.UGC.InspecaoMovel>();
 
-            movs = WSEnvioUGC.ListarInspecaoMovelModalidade(placa, "", dataIni, dataFim).ToList();
+            movs = WSEnvioUGC.ListarInspecaoMovelModalidade(placa, "", dataIni, dataFim).Take(limite).ToList();
             
             foreach (var item in movs)
             {

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using VistoriaPro.PELSATRA.Controles.Dialogos;
 using VistoriaPro.PELSATRA.Negocio;
 using VistoriaPro.PELSATRA.Negocio.Enums;
 using VistoriaPro.PELSATRA.Negocio.Util;
@@ -50,8 +51,17 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
             txtEndereco.Text = EnderecoIP.Replace("rtsp://","");
                        
             // The capture loop runs on a thread-pool thread so Load returns at once; the loop ends
-            // only when Stremando is set to false.
+            // when Stremando is set to false, or when a capture fails, which is shown while streaming.
             Streaming = Task.Run(() => eh());
+            try
+            {
+                await Streaming;
+            }
+            catch (Exception ex)
+            {
+                if (Stremando)
+                    Dialogo.MostraAlerta("Erro na captura da câmera: " + ex.Message);
+            }
         }
 
 
@@ -62,7 +72,14 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
             Stremando = true;
             do
             {
-                pictureBox1.Image = Camera.Capturar(EnderecoIP,Stremando, 1600, 1024);
+                var quadro = Camera.Capturar(EnderecoIP,Stremando, 1600, 1024);
+                // The frame is shown on the UI thread, and the one it replaces is released.
+                pictureBox1.Invoke((Action)(() =>
+                {
+                    var anterior = pictureBox1.Image;
+                    pictureBox1.Image = quadro;
+                    anterior?.Dispose();
+                }));
                 // This adds a 20 ms pause to each capture's own duration.
                 Thread.Sleep(20);
             } while (Stremando);

@@ -112,8 +112,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
             if (gridMestre.CurrentRow != null)
             {
                 var aux = (SaidaMarcaModelo)gridMestre.CurrentRow.DataBoundItem;
-                // The full list is searched by name, so with duplicate names the first match wins.
-                Saida = _marcaModelos.FirstOrDefault(x => x.Nome == aux.Nome);
+                Saida = aux;
                 txtMarcaModelo.Text = Saida.ToString();
             }
         }

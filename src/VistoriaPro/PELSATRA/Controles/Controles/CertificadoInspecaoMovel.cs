@@ -172,7 +172,7 @@ namespace VistoriaPro.PELSATRA.Controles.Controles
 
         private void AlterarHorarios()
         {
-            if (CodigoInspecaoMovel == 0)
+            if (CodigoInspecaoMovel == 0 || inspecaoMovel == null)
             {
                 Dialogo.MostraAlerta("Inspeção não importada do aplicativo!");
                 return;
@@ -282,7 +282,7 @@ namespace VistoriaPro.PELSATRA.Controles.Controles
                     var descricao = (foto.Descricao ?? string.Empty).ToLower();
                     var bloquearResolucao = descricao.StartsWith("chassi") || descricao.StartsWith("chapa");
 
-                    var formCrop = new ImageCropForm(Imagem.BytesToImage(foto.Foto), true, false, true, bloquearResolucao, rotulo);
+                    var formCrop = new ImageCropForm(Imagem.BytesToImage(imagem) ?? Imagem.BytesToImage(foto.Foto), true, false, true, bloquearResolucao, rotulo);
                     if (formCrop.ShowDialog() == DialogResult.OK)
                     {
                         foto.FotoEditada = formCrop.ImgRetorno;
@@ -295,6 +295,7 @@ namespace VistoriaPro.PELSATRA.Controles.Controles
 
                         this.AdicionarFotos();
                     }
+                    formCrop.Dispose();
                 }
             }
         }
