@@ -17,10 +17,11 @@ namespace Vistoria.Tests
     /// </summary>
     public class CameraTests
     {
-        static Image AguardarQuadro(FormCameraIP form)
+        /// <summary>Waits up to 15 s for the screen to show a frame other than the given one (none by default).</summary>
+        static Image AguardarQuadro(FormCameraIP form, Image anterior = null)
         {
             var imagem = Tela.Campo<PictureBox>(form, "pictureBox1");
-            for (var limite = DateTime.Now.AddSeconds(15); imagem.Image == null && DateTime.Now < limite; Thread.Sleep(50))
+            for (var limite = DateTime.Now.AddSeconds(15); imagem.Image == anterior && DateTime.Now < limite; Thread.Sleep(50))
                 Application.DoEvents();
             return imagem.Image;
         }
@@ -64,10 +65,7 @@ namespace Vistoria.Tests
                 Tela.Executar(() => Tela.ComDialogos(() => new FormCameraIP(new InspecaoLaudoSCLV(), video).ShowDialog(), form =>
                 {
                     primeiro = AguardarQuadro((FormCameraIP)form);
-                    var imagem = Tela.Campo<PictureBox>(form, "pictureBox1");
-                    for (var limite = DateTime.Now.AddSeconds(5); imagem.Image == primeiro && DateTime.Now < limite; Thread.Sleep(50))
-                        Application.DoEvents();
-                    seguinte = imagem.Image;
+                    seguinte = AguardarQuadro((FormCameraIP)form, primeiro);
                     Tela.Clicar(form, "btnSalvar");
                 }));
             }
