@@ -22,7 +22,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Relatorios
             this.label1 = new System.Windows.Forms.Label();
             this.dtpDataFim = new System.Windows.Forms.DateTimePicker();
             this.dtpDataIni = new System.Windows.Forms.DateTimePicker();
-            this.lblPlaca = new System.Windows.Forms.Label();
+            this.lblDataInicial = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.mskPlaca = new System.Windows.Forms.MaskedTextBox();
             this.label4 = new System.Windows.Forms.Label();
@@ -56,11 +56,11 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Relatorios
             this.pnlFiltro.Controls.Add(this.label1);
             this.pnlFiltro.Controls.Add(this.dtpDataFim);
             this.pnlFiltro.Controls.Add(this.dtpDataIni);
-            this.pnlFiltro.Controls.Add(this.lblPlaca);
+            this.pnlFiltro.Controls.Add(this.lblDataInicial);
             this.pnlFiltro.Size = new System.Drawing.Size(935, 93);
             this.pnlFiltro.Controls.SetChildIndex(this.btnLimpar, 0);
             this.pnlFiltro.Controls.SetChildIndex(this.btnPesquisar, 0);
-            this.pnlFiltro.Controls.SetChildIndex(this.lblPlaca, 0);
+            this.pnlFiltro.Controls.SetChildIndex(this.lblDataInicial, 0);
             this.pnlFiltro.Controls.SetChildIndex(this.dtpDataIni, 0);
             this.pnlFiltro.Controls.SetChildIndex(this.dtpDataFim, 0);
             this.pnlFiltro.Controls.SetChildIndex(this.label1, 0);
@@ -159,15 +159,15 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Relatorios
             this.dtpDataIni.TabIndex = 3;
             this.dtpDataIni.Value = new System.DateTime(2002, 11, 12, 0, 0, 0, 0);
             // 
-            // lblPlaca
+            // lblDataInicial
             // 
-            this.lblPlaca.AutoSize = true;
-            this.lblPlaca.Location = new System.Drawing.Point(230, 21);
-            this.lblPlaca.Name = "lblPlaca";
-            this.lblPlaca.Size = new System.Drawing.Size(67, 13);
-            this.lblPlaca.TabIndex = 2;
-            this.lblPlaca.Text = "Data Inicial:";
-            this.lblPlaca.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblDataInicial.AutoSize = true;
+            this.lblDataInicial.Location = new System.Drawing.Point(230, 21);
+            this.lblDataInicial.Name = "lblDataInicial";
+            this.lblDataInicial.Size = new System.Drawing.Size(67, 13);
+            this.lblDataInicial.TabIndex = 2;
+            this.lblDataInicial.Text = "Data Inicial:";
+            this.lblDataInicial.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // label3
             // 
@@ -233,7 +233,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Relatorios
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.DateTimePicker dtpDataFim;
         private System.Windows.Forms.DateTimePicker dtpDataIni;
-        private System.Windows.Forms.Label lblPlaca;
+        private System.Windows.Forms.Label lblDataInicial;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.MaskedTextBox mskPlaca;
         private System.Windows.Forms.ComboBox cmbTipoInspecao;

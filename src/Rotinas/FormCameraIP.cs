@@ -48,7 +48,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
             DefinirGravador(Gravador);
             // The prefix is stripped only for display; EnderecoIP keeps the full address given to
             // Capturar.
-            txtEndereco.Text = EnderecoIP.Replace("rtsp://","");
+            lblEndereco.Text = EnderecoIP.Replace("rtsp://","");
                        
             // The capture loop runs on a thread-pool thread so Load returns at once; the loop ends
             // when Stremando is set to false, or when a capture fails, which is shown while streaming.
@@ -132,14 +132,14 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
 
         private IContainer components = null;
 
-        private Label txtEndereco;
+        private Label lblEndereco;
         private Label lblDicas;
         private PictureBox pictureBox1;
 
         void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormCameraIP));
-            this.txtEndereco = new System.Windows.Forms.Label();
+            this.lblEndereco = new System.Windows.Forms.Label();
             this.lblDicas = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.bs)).BeginInit();
@@ -157,7 +157,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
             // 
             this.tabCadastro.Controls.Add(this.pictureBox1);
             this.tabCadastro.Controls.Add(this.lblDicas);
-            this.tabCadastro.Controls.Add(this.txtEndereco);
+            this.tabCadastro.Controls.Add(this.lblEndereco);
             this.tabCadastro.Size = new System.Drawing.Size(486, 388);
             this.tabCadastro.Text = "Câmera IP";
             // 
@@ -194,14 +194,14 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
             // 
             this.pnlConteudo.Size = new System.Drawing.Size(494, 497);
             // 
-            // txtEndereco
+            // lblEndereco
             // 
-            this.txtEndereco.Location = new System.Drawing.Point(20, 368);
-            this.txtEndereco.Name = "txtEndereco";
-            this.txtEndereco.Size = new System.Drawing.Size(447, 13);
-            this.txtEndereco.TabIndex = 1;
-            this.txtEndereco.Text = "Endereço IP";
-            this.txtEndereco.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.lblEndereco.Location = new System.Drawing.Point(20, 368);
+            this.lblEndereco.Name = "lblEndereco";
+            this.lblEndereco.Size = new System.Drawing.Size(447, 13);
+            this.lblEndereco.TabIndex = 1;
+            this.lblEndereco.Text = "Endereço IP";
+            this.lblEndereco.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // lblDicas
             // 

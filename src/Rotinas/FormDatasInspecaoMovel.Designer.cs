@@ -28,14 +28,14 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas {
         /// </summary>
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormDatasInspecaoMovel));
-            this.lblPlaca = new System.Windows.Forms.Label();
+            this.lblInicio = new System.Windows.Forms.Label();
             this.dtpInicio = new System.Windows.Forms.DateTimePicker();
             this.lblAte = new System.Windows.Forms.Label();
             this.dtpFim = new System.Windows.Forms.DateTimePicker();
             this.label1 = new System.Windows.Forms.Label();
             this.lnkDRV = new System.Windows.Forms.LinkLabel();
             this.chkValidarDuracao = new System.Windows.Forms.CheckBox();
-            this.txtDuracao = new System.Windows.Forms.Label();
+            this.lblDuracao = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.bs)).BeginInit();
             this.tabCadastro.SuspendLayout();
             this.pnlControles.SuspendLayout();
@@ -48,14 +48,14 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas {
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.txtDuracao);
+            this.tabCadastro.Controls.Add(this.lblDuracao);
             this.tabCadastro.Controls.Add(this.chkValidarDuracao);
             this.tabCadastro.Controls.Add(this.lnkDRV);
             this.tabCadastro.Controls.Add(this.label1);
             this.tabCadastro.Controls.Add(this.dtpInicio);
             this.tabCadastro.Controls.Add(this.lblAte);
             this.tabCadastro.Controls.Add(this.dtpFim);
-            this.tabCadastro.Controls.Add(this.lblPlaca);
+            this.tabCadastro.Controls.Add(this.lblInicio);
             this.tabCadastro.Size = new System.Drawing.Size(656, 253);
             this.tabCadastro.Text = "Alteração";
             // 
@@ -92,14 +92,14 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas {
             // 
             this.pnlConteudo.Size = new System.Drawing.Size(664, 362);
             // 
-            // lblPlaca
+            // lblInicio
             // 
-            this.lblPlaca.AutoSize = true;
-            this.lblPlaca.Location = new System.Drawing.Point(77, 190);
-            this.lblPlaca.Name = "lblPlaca";
-            this.lblPlaca.Size = new System.Drawing.Size(46, 13);
-            this.lblPlaca.TabIndex = 6;
-            this.lblPlaca.Text = "* Início:";
+            this.lblInicio.AutoSize = true;
+            this.lblInicio.Location = new System.Drawing.Point(77, 190);
+            this.lblInicio.Name = "lblInicio";
+            this.lblInicio.Size = new System.Drawing.Size(46, 13);
+            this.lblInicio.TabIndex = 6;
+            this.lblInicio.Text = "* Início:";
             // 
             // dtpInicio
             // 
@@ -162,14 +162,14 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas {
             this.chkValidarDuracao.Text = "Validar duração do vídeo";
             this.chkValidarDuracao.UseVisualStyleBackColor = true;
             // 
-            // txtDuracao
+            // lblDuracao
             // 
-            this.txtDuracao.AutoSize = true;
-            this.txtDuracao.Location = new System.Drawing.Point(291, 223);
-            this.txtDuracao.Name = "txtDuracao";
-            this.txtDuracao.Size = new System.Drawing.Size(16, 13);
-            this.txtDuracao.TabIndex = 18;
-            this.txtDuracao.Text = "   ";
+            this.lblDuracao.AutoSize = true;
+            this.lblDuracao.Location = new System.Drawing.Point(291, 223);
+            this.lblDuracao.Name = "lblDuracao";
+            this.lblDuracao.Size = new System.Drawing.Size(16, 13);
+            this.lblDuracao.TabIndex = 18;
+            this.lblDuracao.Text = "   ";
             // 
             // FormDatasInspecaoMovel
             // 
@@ -195,13 +195,13 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas {
         }
 
         #endregion
-        private Label lblPlaca;
+        private Label lblInicio;
         private DateTimePicker dtpInicio;
         private Label lblAte;
         private DateTimePicker dtpFim;
         private Label label1;
         private LinkLabel lnkDRV;
         private CheckBox chkValidarDuracao;
-        private Label txtDuracao;
+        private Label lblDuracao;
     }
 }

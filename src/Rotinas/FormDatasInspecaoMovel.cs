@@ -46,7 +46,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas {
             tempoMinimo = Parametro.Instancia.DuracaoMinimaFilmagem;
             tempoMaximo = Parametro.Instancia.DuracaoMaximaFilmagem;
 
-            txtDuracao.Text = string.Format("De {0} à {1} minutos", tempoMinimo, tempoMaximo);
+            lblDuracao.Text = string.Format("De {0} à {1} minutos", tempoMinimo, tempoMaximo);
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
         private List<InspecaoMovel> _movs;
         private IContainer components = null;
         private DateTimePicker dtpDataIni;
-        private Label lblPlaca;
+        private Label lblDataInicial;
         private Label label1;
         private DateTimePicker dtpDataFim;
         public InspecaoMovelCSV Retorno { get; private set; }
@@ -116,7 +116,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
             this.label1 = new System.Windows.Forms.Label();
             this.dtpDataFim = new System.Windows.Forms.DateTimePicker();
             this.dtpDataIni = new System.Windows.Forms.DateTimePicker();
-            this.lblPlaca = new System.Windows.Forms.Label();
+            this.lblDataInicial = new System.Windows.Forms.Label();
             this.pnlRodape.SuspendLayout();
             this.pnlFiltro.SuspendLayout();
             this.pnlDados.SuspendLayout();
@@ -139,11 +139,11 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
             this.pnlFiltro.Controls.Add(this.label1);
             this.pnlFiltro.Controls.Add(this.dtpDataFim);
             this.pnlFiltro.Controls.Add(this.dtpDataIni);
-            this.pnlFiltro.Controls.Add(this.lblPlaca);
+            this.pnlFiltro.Controls.Add(this.lblDataInicial);
             this.pnlFiltro.Size = new System.Drawing.Size(892, 55);
             this.pnlFiltro.Controls.SetChildIndex(this.btnLimpar, 0);
             this.pnlFiltro.Controls.SetChildIndex(this.btnPesquisar, 0);
-            this.pnlFiltro.Controls.SetChildIndex(this.lblPlaca, 0);
+            this.pnlFiltro.Controls.SetChildIndex(this.lblDataInicial, 0);
             this.pnlFiltro.Controls.SetChildIndex(this.dtpDataIni, 0);
             this.pnlFiltro.Controls.SetChildIndex(this.dtpDataFim, 0);
             this.pnlFiltro.Controls.SetChildIndex(this.label1, 0);
@@ -212,15 +212,15 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
             this.dtpDataIni.TabIndex = 1;
             this.dtpDataIni.Value = new System.DateTime(2002, 11, 12, 0, 0, 0, 0);
             // 
-            // lblPlaca
+            // lblDataInicial
             // 
-            this.lblPlaca.AutoSize = true;
-            this.lblPlaca.Location = new System.Drawing.Point(15, 21);
-            this.lblPlaca.Name = "lblPlaca";
-            this.lblPlaca.Size = new System.Drawing.Size(67, 13);
-            this.lblPlaca.TabIndex = 2;
-            this.lblPlaca.Text = "Data Inicial:";
-            this.lblPlaca.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblDataInicial.AutoSize = true;
+            this.lblDataInicial.Location = new System.Drawing.Point(15, 21);
+            this.lblDataInicial.Name = "lblDataInicial";
+            this.lblDataInicial.Size = new System.Drawing.Size(67, 13);
+            this.lblDataInicial.TabIndex = 2;
+            this.lblDataInicial.Text = "Data Inicial:";
+            this.lblDataInicial.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // FormSelecionarMovimentos
             // 
