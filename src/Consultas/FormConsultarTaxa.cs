@@ -162,9 +162,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Consultas
                 return;
             }
 
-            var msg = Dialogo.MostraPergunta("Deseja realmente cancelar a taxa?");
-
-            if (msg)
+            if (Dialogo.MostraPergunta("Deseja realmente cancelar a taxa?"))
             {
                 ExecutaMetodo("Cancelando taxa...", () =>
                 {

@@ -114,8 +114,8 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Relatorios
             // key is the entry's Codigo, set by AdicionaItem.
             if (!(e.Item.Selected && !string.IsNullOrEmpty(e.Item.Name))) return;
 
-            // The listing fetched only category 11 photos. The picked entry's full photo set is
-            // loaded here before any of the actions below use it.
+            // The listing fetched only the InspecaoMovel category's photos. The picked entry's full
+            // photo set is loaded here before any of the actions below use it.
             ListarFotosInspecaoMovelClick(e);
 
             // One of three actions runs. SomenteFotos replaces Movimento's photos. With no open
@@ -147,9 +147,8 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Relatorios
             var vistoriaEspelho = InspecoesMoveis.Where(vistoria => vistoria.Codigo == codigo).FirstOrDefault();
 
             InspecaoMovel inspecaoMovel = new InspecaoMovel();
-            List<Servicos.UGC.SaidaInspecaoMovelFoto> listaInspecaoMovelFotos = new List<Servicos.UGC.SaidaInspecaoMovelFoto>();
 
-            listaInspecaoMovelFotos = WSEnvioUGC.ListarInspecaoMovelFoto(vistoriaEspelho.Codigo).ToList();
+            var listaInspecaoMovelFotos = WSEnvioUGC.ListarInspecaoMovelFoto(vistoriaEspelho.Codigo).ToList();
 
             inspecaoMovel.CarregarIspecaoMovelPELSATRA(vistoriaEspelho);
             inspecaoMovel.CarregarIspecaoFotosMovelPELSATRA(listaInspecaoMovelFotos);
@@ -176,7 +175,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Relatorios
 
         private void LimparFotosExtras()
         {
-            ((InspecaoMovel)Inspecao.InspecaoMovelLaudo).RemoverFotosExtras();
+            Inspecao.InspecaoMovelLaudo.RemoverFotosExtras();
         }
 
         private void TrocarFotosInspecaoMovel(ItemCheckedEventArgs e)
@@ -238,9 +237,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Relatorios
 
         private void BuscaMovimentos(DateTime dataIni, DateTime dataFim, int limite, string placa, string tipoInspecao)
         {
-            List<Servicos.UGC.InspecaoMovel> movs = new List<Servicos.UGC.InspecaoMovel>();
-
-            movs = WSEnvioUGC.ListarInspecaoMovelModalidade(placa, "", dataIni, dataFim).Take(limite).ToList();
+            var movs = WSEnvioUGC.ListarInspecaoMovelModalidade(placa, "", dataIni, dataFim).Take(limite).ToList();
             
             foreach (var item in movs)
             {
@@ -261,10 +258,9 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Relatorios
         private void ListarFotosInspecaoMovel(Servicos.UGC.InspecaoMovel movs)
         {
             InspecaoMovel inspecaoMovel = new InspecaoMovel();
-            List<Servicos.UGC.SaidaInspecaoMovelFoto> listaInspecaoMovelFotos = new List<Servicos.UGC.SaidaInspecaoMovelFoto>();
 
-            // Only category 11 photos are fetched per entry for the listing.
-            listaInspecaoMovelFotos = WSEnvioUGC.ListarInspecaoMovelFotoCategoria(movs.Codigo, 11).ToList();
+            // Only the InspecaoMovel category's photos are fetched per entry for the listing.
+            var listaInspecaoMovelFotos = WSEnvioUGC.ListarInspecaoMovelFotoCategoria(movs.Codigo, (int)TipoCategoriaFoto.InspecaoMovel).ToList();
             
             inspecaoMovel.CarregarIspecaoMovelPELSATRA(movs);
             inspecaoMovel.CarregarIspecaoFotosMovelPELSATRA(listaInspecaoMovelFotos);
@@ -288,7 +284,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Relatorios
                 {
                     // Requires CodigoInspecaoMovelOriginal to have a value, otherwise .Value
                     // throws InvalidOperationException.
-                    int id = WSEnvioUGC.ObterCodTipoInspecaoMovel((int)vistoria.CodigoInspecaoMovelOriginal.Value);
+                    int id = WSEnvioUGC.ObterCodTipoInspecaoMovel(vistoria.CodigoInspecaoMovelOriginal.Value);
                     if (id == this.CodigoTipoInspecaoMovel)
                     {
                         // Example: "Vistorias 10/03 14:30" followed by a newline and the plate.

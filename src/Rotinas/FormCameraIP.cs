@@ -52,7 +52,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
                        
             // The capture loop runs on a thread-pool thread so Load returns at once; the loop ends
             // when Stremando is set to false, or when a capture fails, which is shown while streaming.
-            Streaming = Task.Run(() => eh());
+            Streaming = Task.Run(() => Streamar());
             try
             {
                 await Streaming;
@@ -244,11 +244,6 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
             this.ResumeLayout(false);
             this.PerformLayout();
 
-        }
-
-        private async Task eh()
-        {
-            await Streamar();
         }
         #endregion
     }

@@ -111,8 +111,7 @@ namespace VistoriaPro.PELSATRA.Controles.Formularios.Rotinas
         {
             if (gridMestre.CurrentRow != null)
             {
-                var aux = (SaidaMarcaModelo)gridMestre.CurrentRow.DataBoundItem;
-                Saida = aux;
+                Saida = (SaidaMarcaModelo)gridMestre.CurrentRow.DataBoundItem;
                 txtMarcaModelo.Text = Saida.ToString();
             }
         }
